@@ -3,6 +3,7 @@ using System.Globalization;
 using System.IO;
 using Plugin.Extension;
 using Serilog;
+using Serilog.Events;
 using Xunit;
 
 public class IikoSinkTests
@@ -35,16 +36,19 @@ public class IikoSinkTests
             logger.Debug("debug");
             logger.Fatal("fatal");
         });
-        Assert.Equal(new[] { "INFO info", "ERROR error", "WARN warning", "WARN debug", "WARN fatal" },
+        Assert.Equal(new[] { "INFO info", "ERROR error", "WARN warning", "WARN debug", "ERROR fatal" },
             output.Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
     }
 
     [Fact]
-    public void ErrorWithExceptionCarriesItsText()
+    public void ErrorAndFatalWithExceptionCarryItsText()
     {
-        var output = Capture(null, logger => logger.Error(new InvalidOperationException("boom"), "failed"));
-        Assert.StartsWith("ERROR failed ", output);
-        Assert.Contains("boom", output);
+        foreach (var level in new[] { LogEventLevel.Error, LogEventLevel.Fatal })
+        {
+            var output = Capture(null, logger => logger.Write(level, new InvalidOperationException("boom"), "failed"));
+            Assert.StartsWith("ERROR failed ", output);
+            Assert.Contains("boom", output);
+        }
     }
 
     [Fact]

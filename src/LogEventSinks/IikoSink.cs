@@ -17,14 +17,14 @@ namespace Plugin.Extension.LogEventSinks
         public void Emit(LogEvent logEvent)
         {
             var message = logEvent.RenderMessage(_formatProvider);
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
                 return;
             }
-            // Errors without an exception still go to the host error log, only without the
-            // exception details.
-            if (logEvent.Level == LogEventLevel.Error)
+            // Errors and fatal events without an exception still go to the host error log, only
+            // without the exception details.
+            if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
                 return;
@@ -35,7 +35,7 @@ namespace Plugin.Extension.LogEventSinks
                 return;
             }
 
-            // Every level other than Error and Information, including Debug, Verbose and Fatal,
+            // Every level other than Error, Fatal and Information, including Debug and Verbose,
             // ends up here as a host warning.
             PluginContext.Log.Warn(message);
         }
